@@ -1,0 +1,7 @@
+namespace ZaltaNo.Models.WebView {
+
+    public class BiometricCheckResponse : WebViewMessage {
+        public bool Success { get; set; }
+        public string OrganizationID { get; set; }
+    }
+}

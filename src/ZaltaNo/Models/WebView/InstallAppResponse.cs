@@ -1,0 +1,7 @@
+namespace ZaltaNo.Models.WebView {
+    public class InstallAppResponse : WebViewMessage {
+        public bool Confirm { get; set; }
+        public bool SSOSuccess { get; set; }
+        public string SSOMessage { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace ZaltaNo.Models.WebView {
+    public class UpdatePreferencesRequest : WebViewMessage {
+        public Preferences Preferences { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZaltaNo.Models {
+    public class ServerVersionComparisonModel {
+        public ServerVersionModel Welbelio;
+        public ServerVersionModel Server;
+    }
+}
