@@ -85,7 +85,7 @@ namespace ZaltaNo
             loader = new Loading(this);
             _oidcOptions = new OidcClientOptions
             {
-                Authority = "https://identity.launcher.example",
+                Authority = Settings.Default.IdentityAuthority,
                 ClientId = "<client-id>",
                 ClientSecret = "<client-secret>",
                 RedirectUri = redirectUri,
@@ -1117,8 +1117,8 @@ namespace ZaltaNo
                 }
                 LoginRequest request = new LoginRequest
                 {
-                    FrontChannelExtraParameters = new {
-                        login_hint = email
+                    FrontChannelExtraParameters = new Dictionary<string, string> {
+                        ["login_hint"] = email
                     }
                 }; ;
                 LoginResult result = await _oidcClient.LoginAsync(request);
