@@ -205,6 +205,7 @@ namespace ZaltaNo
             txtWebUrl.Text = Settings.Default.WebUrl;
             txtWebRef.Text = Settings.Default.WebRef;
             LoadSavedSchools();
+            Setup();
 
             await UpdateDataBindings();
             await LoadQueryParams();
@@ -348,6 +349,7 @@ namespace ZaltaNo
                     MySchools.Add(sch);
                 }
             }
+            if (tabSchools.SelectedIndex == 0) Schools = MySchools;
         }
         private void txtWebUrl_TextChanged(object sender, EventArgs e)
         {
