@@ -676,7 +676,7 @@ namespace ZaltaNo
             {
                 TaldeniaWeb.ServiceSoapClient _Service = new TaldeniaWeb.ServiceSoapClient(secure ? "SecureServiceSoap" : "ServiceSoap", url + "/taldeniaWebService/service.asmx");
                 TaldeniaWeb.WSServiceRequest request = new TaldeniaWeb.WSServiceRequest(DateTime.MinValue, "");
-                TaldeniaWeb.WSServiceResponse response = await _Service.WSServiceAsync(request);
+                TaldeniaWeb.WSServiceResponse response = await Task.Run(() => ((TaldeniaWeb.ServiceSoap)_Service).WSService(request));
                 if (response.WSServiceResult)
                 {
                     return new ZaltaNo.Models.ServerVersionModel { Time = response.ServerDateTime, Version = response.WebServiceVersion };
@@ -708,7 +708,7 @@ namespace ZaltaNo
             string tableAddOn = "";
             DataSet ds = new DataSet();
             TaldeniaWeb.WSLoadGeneralSQLRequest request = new TaldeniaWeb.WSLoadGeneralSQLRequest(TaldeniaSecurity.EncryptText(reference + "|"), TaldeniaSecurity.EncryptText(sql), ds, tableAddOn);
-            TaldeniaWeb.WSLoadGeneralSQLResponse response = await _Service.WSLoadGeneralSQLAsync(request);
+            TaldeniaWeb.WSLoadGeneralSQLResponse response = await Task.Run(() => ((TaldeniaWeb.ServiceSoap)_Service).WSLoadGeneralSQL(request));
             if (response.WSLoadGeneralSQLResult)
             {
                 return new Tuple<string, byte[]>(response.Ds.Tables[0].Rows[0]["syname"].ToString(), (response.Ds.Tables[0].Rows[0]["syBadge"] as byte[]));
