@@ -1,5 +1,6 @@
 using IdentityModel.OidcClient.Browser;
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -29,7 +30,7 @@ namespace ZaltaNo
                 listener.Start();
                 try
                 {
-                    Process.Start(options.StartUrl);
+                    OpenBrowser(options.StartUrl);
                 }
                 catch (Exception ex)
                 {
@@ -63,6 +64,19 @@ namespace ZaltaNo
                 context.Response.Close();
 
                 return new BrowserResult { ResultType = BrowserResultType.Success, Response = response };
+            }
+        }
+
+        private static void OpenBrowser(string url)
+        {
+            try
+            {
+                Process.Start(url);
+            }
+            catch (Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // Mono's shell execute does not hand an address on to the desktop's opener.
+                Process.Start(new ProcessStartInfo("xdg-open", url) { UseShellExecute = false });
             }
         }
     }

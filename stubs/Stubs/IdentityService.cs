@@ -6,6 +6,7 @@
 // Organizations/$searchBySchoolID and ManagedServices/ListManagedServices/{id}.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -22,7 +23,7 @@ namespace Stubs
         private const string KeyId = "stub-signing-key";
         private readonly JObject data;
         private readonly RSACryptoServiceProvider key = new RSACryptoServiceProvider(2048);
-        private readonly ConcurrentDictionary<string, Tuple<JObject, string, string>> codes = new ConcurrentDictionary<string, Tuple<JObject, string, string>>();
+        private readonly ConcurrentDictionary<string, NameValueCollection> codes = new ConcurrentDictionary<string, NameValueCollection>();
         private readonly ConcurrentDictionary<string, JObject> accessTokens = new ConcurrentDictionary<string, JObject>();
         private readonly ConcurrentDictionary<string, JObject> refreshTokens = new ConcurrentDictionary<string, JObject>();
 
@@ -116,10 +117,10 @@ namespace Stubs
             }
         }
 
-        private void Authorize(HttpListenerContext context, System.Collections.Specialized.NameValueCollection query)
+        private void Authorize(HttpListenerContext context, NameValueCollection query)
         {
             string redirectUri = query["redirect_uri"];
-            JObject user = data["users"].OfType<JObject>().FirstOrDefault(u => string.Equals((string)u["email"], query["login_hint"], StringComparison.OrdinalIgnoreCase));
+            JObject user = FindUser(query["login_hint"]);
             var fields = new JObject { ["state"] = query["state"] };
             if (user == null || query["response_type"] != "code id_token" || query["code_challenge_method"] != "S256")
             {
@@ -128,10 +129,10 @@ namespace Stubs
             else
             {
                 string code = NewToken();
-                codes[code] = Tuple.Create(user, query["code_challenge"], redirectUri);
+                codes[code] = query;
                 fields["code"] = code;
                 fields["scope"] = query["scope"];
-                fields["id_token"] = IdentityToken(user, query["client_id"], query["nonce"], code);
+                fields["id_token"] = IdentityToken(user, query, code);
             }
             var page = new StringBuilder("<html><body onload=\"document.forms[0].submit()\"><form method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(redirectUri) + "\">");
             foreach (var field in fields.Properties())
@@ -141,15 +142,15 @@ namespace Stubs
             StubServer.Write(context, 200, page.Append("</form></body></html>").ToString(), "text/html");
         }
 
-        private void Token(HttpListenerContext context, System.Collections.Specialized.NameValueCollection form)
+        private void Token(HttpListenerContext context, NameValueCollection form)
         {
             JObject user = null;
-            string clientId = form["client_id"];
-            if (form["grant_type"] == "authorization_code" && codes.TryRemove(form["code"] ?? "", out var grant)
-                && grant.Item3 == form["redirect_uri"]
-                && grant.Item2 == Base64Url(SHA256.Create().ComputeHash(Encoding.ASCII.GetBytes(form["code_verifier"] ?? ""))))
+            NameValueCollection grant = null;
+            if (form["grant_type"] == "authorization_code" && codes.TryRemove(form["code"] ?? "", out grant)
+                && grant["redirect_uri"] == form["redirect_uri"]
+                && grant["code_challenge"] == Base64Url(SHA256.Create().ComputeHash(Encoding.ASCII.GetBytes(form["code_verifier"] ?? ""))))
             {
-                user = grant.Item1;
+                user = FindUser(grant["login_hint"]);
             }
             else if (form["grant_type"] == "refresh_token" && refreshTokens.TryRemove(form["refresh_token"] ?? "", out var refreshed))
             {
@@ -164,11 +165,21 @@ namespace Stubs
             string refreshToken = NewToken();
             accessTokens[accessToken] = user;
             refreshTokens[refreshToken] = user;
-            Json(context, new JObject
+            var tokens = new JObject
             {
                 ["access_token"] = accessToken, ["token_type"] = "Bearer", ["expires_in"] = 3600,
                 ["refresh_token"] = refreshToken, ["scope"] = "openid profile default offline_access identity"
-            });
+            };
+            if (grant != null)
+            {
+                tokens["id_token"] = IdentityToken(user, grant, null);
+            }
+            Json(context, tokens);
+        }
+
+        private JObject FindUser(string email)
+        {
+            return data["users"].OfType<JObject>().FirstOrDefault(u => string.Equals((string)u["email"], email, StringComparison.OrdinalIgnoreCase));
         }
 
         private JObject UserFromToken(string authorization)
@@ -177,19 +188,23 @@ namespace Stubs
             return accessTokens.TryGetValue(token, out JObject user) ? user : null;
         }
 
-        private string IdentityToken(JObject user, string clientId, string nonce, string code)
+        /// <summary>The signed id_token for the authorize request; with the code's c_hash on the front channel.</summary>
+        private string IdentityToken(JObject user, NameValueCollection request, string code)
         {
             long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-            byte[] codeHash = SHA256.Create().ComputeHash(Encoding.ASCII.GetBytes(code));
             var header = new JObject { ["alg"] = "RS256", ["kid"] = KeyId, ["typ"] = "JWT" };
             var payload = new JObject
             {
-                ["iss"] = Authority, ["aud"] = clientId, ["sub"] = user["sub"], ["nonce"] = nonce,
-                ["c_hash"] = Base64Url(codeHash.Take(codeHash.Length / 2).ToArray()),
+                ["iss"] = Authority, ["aud"] = request["client_id"], ["sub"] = user["sub"], ["nonce"] = request["nonce"],
                 ["iat"] = now, ["nbf"] = now, ["exp"] = now + 300, ["auth_time"] = now
             };
+            if (code != null)
+            {
+                byte[] codeHash = SHA256.Create().ComputeHash(Encoding.ASCII.GetBytes(code));
+                payload["c_hash"] = Base64Url(codeHash.Take(codeHash.Length / 2).ToArray());
+            }
             string signed = Base64Url(Encoding.UTF8.GetBytes(header.ToString(Formatting.None))) + "." + Base64Url(Encoding.UTF8.GetBytes(payload.ToString(Formatting.None)));
-            return signed + "." + Base64Url(key.SignData(Encoding.ASCII.GetBytes(signed), CryptoConfig.MapNameToOID("SHA256")));
+            return signed + "." + Base64Url(key.SignData(Encoding.ASCII.GetBytes(signed), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
         }
 
         private static string NewToken()

@@ -127,10 +127,10 @@ namespace ZaltaNo.Tests
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
-        public TForm OpenForm<TForm>() where TForm : Form
+        public TForm OpenForm<TForm>(Func<TForm, bool> match = null) where TForm : Form
         {
             TForm found = null;
-            WaitFor(() => (found = System.Windows.Forms.Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible)) != null);
+            WaitFor(() => (found = System.Windows.Forms.Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && (match == null || match(f)))) != null);
             return found;
         }
 
