@@ -6,7 +6,6 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -32,7 +31,7 @@ namespace Stubs
             }
             else if (path == "/api/users/search")
             {
-                string filter = HttpUtility.ParseQueryString(context.Request.Url.Query)["filter"] ?? "";
+                string filter = StubServer.ParseQuery(context.Request.Url.Query)["filter"] ?? "";
                 var users = data["users"].Where(u => ((string)u["Name"]).IndexOf(filter, System.StringComparison.OrdinalIgnoreCase) >= 0);
                 StubServer.Write(context, 200, new JArray(users).ToString(Formatting.None), "application/json");
             }

@@ -12,7 +12,6 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -39,7 +38,7 @@ namespace Stubs
         public void Handle(HttpListenerContext context)
         {
             string path = context.Request.Url.AbsolutePath;
-            var query = HttpUtility.ParseQueryString(context.Request.Url.Query);
+            var query = StubServer.ParseQuery(context.Request.Url.Query);
             if (path == "/.well-known/openid-configuration")
             {
                 Json(context, new JObject
@@ -76,7 +75,7 @@ namespace Stubs
             }
             else if (path == "/connect/token" && context.Request.HttpMethod == "POST")
             {
-                Token(context, HttpUtility.ParseQueryString(StubServer.ReadBody(context)));
+                Token(context, StubServer.ParseQuery(StubServer.ReadBody(context)));
             }
             else
             {
@@ -134,10 +133,10 @@ namespace Stubs
                 fields["scope"] = query["scope"];
                 fields["id_token"] = IdentityToken(user, query, code);
             }
-            var page = new StringBuilder("<html><body onload=\"document.forms[0].submit()\"><form method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(redirectUri) + "\">");
+            var page = new StringBuilder("<html><body onload=\"document.forms[0].submit()\"><form method=\"post\" action=\"" + WebUtility.HtmlEncode(redirectUri) + "\">");
             foreach (var field in fields.Properties())
             {
-                page.Append("<input type=\"hidden\" name=\"" + field.Name + "\" value=\"" + HttpUtility.HtmlAttributeEncode((string)field.Value) + "\"/>");
+                page.Append("<input type=\"hidden\" name=\"" + field.Name + "\" value=\"" + WebUtility.HtmlEncode((string)field.Value) + "\"/>");
             }
             StubServer.Write(context, 200, page.Append("</form></body></html>").ToString(), "text/html");
         }

@@ -6,6 +6,7 @@
 //  - the school's biometrics system (BiometricsSystem.cs).
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -94,6 +95,18 @@ namespace Stubs
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             }
             context.Response.Close();
+        }
+
+        /// <summary>The fields of a query string or form body (System.Web's parser would replace the host's configuration on Mono).</summary>
+        public static NameValueCollection ParseQuery(string query)
+        {
+            var fields = new NameValueCollection();
+            foreach (string pair in query.TrimStart('?').Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] parts = pair.Split(new[] { '=' }, 2);
+                fields.Add(Uri.UnescapeDataString(parts[0].Replace('+', ' ')), parts.Length > 1 ? Uri.UnescapeDataString(parts[1].Replace('+', ' ')) : "");
+            }
+            return fields;
         }
 
         public static string ReadBody(HttpListenerContext context)
