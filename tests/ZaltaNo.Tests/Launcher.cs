@@ -116,9 +116,30 @@ namespace ZaltaNo.Tests
 
         public void Close(Main form) => Ui(() => form.Close());
 
+        public void ClickSignIn(Main form)
+        {
+            Post(() => Call(form, "lnkSignIn_LinkClicked", Get<LinkLabel>(form, "lnkSignIn"), null));
+        }
+
+        /// <summary>Signs in through the link: the e-mail typed into the InputBox, then the browser.</summary>
+        public void SignIn(Main form, string email)
+        {
+            ClickSignIn(form);
+            Form prompt = OpenForm<Form>(f => f.Controls.ContainsKey("txtResponse"));
+            Ui(() =>
+            {
+                prompt.Controls["txtResponse"].Text = email;
+                prompt.DialogResult = DialogResult.OK;
+            });
+        }
+
         public static T Get<T>(object target, string name)
         {
             FieldInfo field = target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            if (field == null)
+            {
+                return (T)target.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+            }
             return (T)field.GetValue(target);
         }
 

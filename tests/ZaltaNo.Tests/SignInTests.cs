@@ -20,23 +20,6 @@ namespace ZaltaNo.Tests
             this.launcher = launcher;
         }
 
-        private void ClickSignIn(Main form)
-        {
-            launcher.Post(() => Call(form, "lnkSignIn_LinkClicked", Get<LinkLabel>(form, "lnkSignIn"), null));
-        }
-
-        /// <summary>Signs in through the link: the e-mail typed into the InputBox, then the browser.</summary>
-        private void SignIn(Main form, string email)
-        {
-            ClickSignIn(form);
-            Form prompt = launcher.OpenForm<Form>(f => f.Controls.ContainsKey("txtResponse"));
-            launcher.Ui(() =>
-            {
-                prompt.Controls["txtResponse"].Text = email;
-                prompt.DialogResult = DialogResult.OK;
-            });
-        }
-
         private string SignInText(Main form) => launcher.Ui(() => Get<LinkLabel>(form, "lnkSignIn").Text);
 
         private string[] MainTabs(Main form) =>
@@ -50,7 +33,7 @@ namespace ZaltaNo.Tests
             try
             {
                 Assert.Empty(MainTabs(form));
-                SignIn(form, "consultant@taldenia.test");
+                launcher.SignIn(form, "consultant@taldenia.test");
                 launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Carla Mentz");
                 Assert.Equal(new[] { "tabServices", "tabSecurity", "tabEncryption", "tabBiometrics" }, MainTabs(form));
                 Assert.True(launcher.Ui(() => Get<TabControl>(form, "tabSchools").TabPages.ContainsKey("pageOnline")));
@@ -60,7 +43,7 @@ namespace ZaltaNo.Tests
                 Assert.Equal("consultant@taldenia.test", launcher.Ui(() => Settings.Default.EmailAdress));
                 Assert.NotEmpty(launcher.Ui(() => Settings.Default.RefreshToken));
 
-                ClickSignIn(form);
+                launcher.ClickSignIn(form);
                 Form confirm = launcher.OpenForm<Form>(f => f.Text == "Logout");
                 launcher.Ui(() => confirm.Controls.OfType<Button>().Single(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes").PerformClick());
                 launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Signin");
@@ -81,7 +64,7 @@ namespace ZaltaNo.Tests
             Main form = launcher.Start();
             try
             {
-                SignIn(form, "teacher@taldenia.test");
+                launcher.SignIn(form, "teacher@taldenia.test");
                 launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Tom Dlamini");
                 Assert.Empty(MainTabs(form));
                 Assert.False(launcher.Ui(() => Get<ToolStripMenuItem>(form, "portalsToolStripMenuItem").Visible));
@@ -99,7 +82,7 @@ namespace ZaltaNo.Tests
             Main form = launcher.Start();
             try
             {
-                SignIn(form, "stranger@taldenia.test");
+                launcher.SignIn(form, "stranger@taldenia.test");
                 launcher.WaitFor(() => !Get<Form>(form, "loader").Visible);
                 Assert.Equal("Signin", SignInText(form));
                 Assert.Equal("", launcher.Ui(() => Settings.Default.RefreshToken));
@@ -118,7 +101,7 @@ namespace ZaltaNo.Tests
             Main form = launcher.Start();
             try
             {
-                SignIn(form, "consultant@taldenia.test");
+                launcher.SignIn(form, "consultant@taldenia.test");
                 launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Carla Mentz");
                 string first = launcher.Ui(() => Settings.Default.RefreshToken);
                 launcher.Ui(() => Get<ToolStripSplitButton>(form, "statRefresh").PerformButtonClick());
@@ -136,7 +119,7 @@ namespace ZaltaNo.Tests
         {
             launcher.Save("", "", NorthRidge);
             Main form = launcher.Start();
-            SignIn(form, "consultant@taldenia.test");
+            launcher.SignIn(form, "consultant@taldenia.test");
             launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Carla Mentz");
             launcher.Close(form);
 
@@ -171,7 +154,7 @@ namespace ZaltaNo.Tests
             Main form = launcher.Start();
             try
             {
-                SignIn(form, "consultant@taldenia.test");
+                launcher.SignIn(form, "consultant@taldenia.test");
                 launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Carla Mentz");
                 launcher.Ui(() => Get<ListBox>(form, "lstUrls").SelectedIndex = 0);
                 launcher.WaitFor(() => Get<TextBox>(form, "txtBiometricsSystemID").Text == "org-nrh");
