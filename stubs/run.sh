@@ -48,4 +48,6 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 export BROWSER="$root/stubs/browser.py" HOME="$run/home"
 sleep 2
-cd "$run" && mono ZaltaNo.exe "$@"
+cd "$run" && mono "$run/ZaltaNo.exe" "$@" || true
+# "Run as Administrator" starts the launcher again: keep the stand-ins while one runs.
+while pgrep -f "$run/ZaltaNo.exe" >/dev/null; do sleep 1; done
