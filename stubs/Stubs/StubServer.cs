@@ -1,7 +1,8 @@
 // STAND-INS, for runs and tests here, of the outside servers the Taldenia Launcher talks to,
 // all on loopback, each on its own port, from the data files in stubs/data:
 //  - the Taldenia online school directory (DirectoryPort, GET /schools.json);
-//  - each school's Taldenia web service, one port a school (SchoolWebService.cs);
+//  - each school's Taldenia web service, one port a school (SchoolWebService.cs), one over https
+//    with a certificate made at start (SecureCertificate.cs);
 //  - the Taldenia identity service, a sign-in service (IdentityService.cs);
 //  - the school's biometrics system (BiometricsSystem.cs).
 using System;
@@ -37,7 +38,11 @@ namespace Stubs
             {
                 var service = new SchoolWebService(school, dataFolder);
                 Schools.Add(service);
-                Add((int)school["port"], service);
+                if ((bool?)school["https"] == true)
+                {
+                    SecureCertificate.Prepare((int)school["port"], (int)school["certificateDays"]);
+                }
+                Add((int)school["port"], service, (bool?)school["https"] == true);
             }
             Identity = new IdentityService((int)config["identityPort"], Path.Combine(dataFolder, "identity.json"));
             Add(Identity.Port, Identity);
@@ -45,10 +50,10 @@ namespace Stubs
             Add((int)config["biometricsPort"], Biometrics);
         }
 
-        private void Add(int port, IStubHandler handler)
+        private void Add(int port, IStubHandler handler, bool https = false)
         {
             handlers[port] = handler;
-            listener.Prefixes.Add("http://localhost:" + port + "/");
+            listener.Prefixes.Add((https ? "https" : "http") + "://localhost:" + port + "/");
         }
 
         public void Start()

@@ -27,6 +27,7 @@ namespace ZaltaNo.Tests
         public Launcher()
         {
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", settingsFolder);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(settingsFolder, "config"));
             Environment.SetEnvironmentVariable("BROWSER", Path.Combine(Root, "stubs", "browser.py"));
             Environment.SetEnvironmentVariable("BROWSER_LOG", BrowserLog);
             Server = new StubServer(Path.Combine(Root, "stubs", "data"));

@@ -14,6 +14,7 @@ namespace ZaltaNo.Tests
         private const string NorthRidge = "North Ridge High$localhost:8101$NRH-7731$NRH";
         private const string Lakeside = "Lakeside College$localhost:8102$LSC-2045$LSC";
         private const string Hillview = "Hillview Primary$localhost:8103$HVP-3310$HVP";
+        private const string Riverside = "Riverside Academy$localhost:8443$RVA-5120$RVA";
         private readonly Launcher launcher;
 
         public ServicesTests(Launcher launcher)
@@ -33,15 +34,16 @@ namespace ZaltaNo.Tests
         [Fact]
         public void LoadServicesReadsEachSchoolsNameBadgeAndVersionOrItsError()
         {
-            launcher.Save("", "", NorthRidge, Lakeside, Hillview, "Wrong Reference$localhost:8101$NRH-0000$NRX");
+            launcher.Save("", "", NorthRidge, Lakeside, Hillview, Riverside, "Wrong Reference$localhost:8101$NRH-0000$NRX");
             Main form = launcher.Start();
             try
             {
                 launcher.Ui(() => Call(form, "btnLoadServices_Click", form, EventArgs.Empty));
-                launcher.WaitFor(() => AllLoaded(form, 4));
+                launcher.WaitFor(() => AllLoaded(form, 5));
                 string[] panels = Panels(form);
                 Assert.Contains("North Ridge High School \nVersion: 5.12.3 \nSecure: Insecure \nHost: localhost:8101/NRH-7731", panels);
                 Assert.Contains("Lakeside College \nVersion: 5.11.0 \nSecure: Insecure \nHost: localhost:8102/LSC-2045", panels);
+                Assert.Contains("Riverside Academy \nVersion: 5.12.3 \nSecure: Secure \nHost: localhost:8443/RVA-5120", panels);
                 Assert.Contains(" \nVersion: TaldeniaWebService not Installed \nSecure: Insecure \nHost: localhost:8103/HVP-3310", panels);
                 Assert.Contains("Unknown school reference NRH-0000 \nVersion: 5.12.3 \nSecure: Insecure \nHost: localhost:8101/NRH-0000", panels);
                 launcher.WaitFor(() => Get<FlowLayoutPanel>(form, "flowServices").Controls["localhost:8101/NRH-7731"].Controls["schoolButton"] is Button button && button.Image != null);
