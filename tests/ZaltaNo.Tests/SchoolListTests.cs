@@ -38,7 +38,7 @@ namespace ZaltaNo.Tests
                 Assert.Equal(new[] { "North Ridge High (NRH)", "Lakeside College (LSC)" }, Listed(form));
                 Assert.Equal(1, launcher.Ui(() => Get<ListBox>(form, "lstUrls").SelectedIndex));
                 launcher.WaitFor(() => Get<ToolStripStatusLabel>(form, "lblStatus").Text.EndsWith("ms"));
-                Assert.Equal(new[] { "NRH", "LSC", "HVP" }, launcher.Ui(() => Get<List<ZaltaNo.Models.School>>(form, "OnlineSchools").Select(s => s.Code).ToArray()));
+                Assert.Equal(new[] { "NRH", "LSC", "HVP", "RVA" }, launcher.Ui(() => Get<List<ZaltaNo.Models.School>>(form, "OnlineSchools").Select(s => s.Code).ToArray()));
             }
             finally
             {
