@@ -40,6 +40,10 @@ namespace ZaltaNo.Tests
                 Assert.True(launcher.Ui(() => Get<ToolStripMenuItem>(form, "portalsToolStripMenuItem").Visible));
                 var schools = launcher.Ui(() => Get<ListBox>(form, "lstUrls").Items.Cast<ZaltaNo.Models.School>().Select(s => s.Code + ":" + s.Managed).ToArray());
                 Assert.Equal(new[] { "NRH:True", "LSC:False", "HVP:True" }, schools);
+                launcher.Ui(() => Get<TabControl>(form, "tabSchools").SelectedIndex = 1);
+                schools = launcher.Ui(() => Get<ListBox>(form, "lstUrls").Items.Cast<ZaltaNo.Models.School>().Select(s => s.Code + ":" + s.Managed).ToArray());
+                Assert.Equal(new[] { "NRH:True", "LSC:False", "HVP:True", "RVA:False" }, schools);
+                launcher.Ui(() => Get<TabControl>(form, "tabSchools").SelectedIndex = 0);
                 Assert.Equal("consultant@taldenia.test", launcher.Ui(() => Settings.Default.EmailAdress));
                 Assert.NotEmpty(launcher.Ui(() => Settings.Default.RefreshToken));
 
