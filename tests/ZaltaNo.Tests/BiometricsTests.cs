@@ -21,7 +21,7 @@ namespace ZaltaNo.Tests
         /// <summary>A consultant with North Ridge selected, on the Biometrics tab, having picked the user found for the filter.</summary>
         private Main OpenBiometrics(string filter)
         {
-            launcher.Save("", "", "North Ridge High$localhost:8101$NRH-7731$NRH");
+            launcher.Save("", "", NorthRidge);
             Main form = launcher.Start();
             launcher.SignIn(form, "consultant@taldenia.test");
             launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Carla Mentz");

@@ -17,6 +17,10 @@ namespace ZaltaNo.Tests
     /// </summary>
     public class Launcher : IDisposable
     {
+        public const string NorthRidge = "North Ridge High$localhost:8101$NRH-7731$NRH";
+        public const string Lakeside = "Lakeside College$localhost:8102$LSC-2045$LSC";
+        public const string Hillview = "Hillview Primary$localhost:8103$HVP-3310$HVP";
+        public const string Riverside = "Riverside Academy$localhost:8443$RVA-5120$RVA";
         public static readonly string Root = FindRoot();
         public readonly StubServer Server;
         public readonly string BrowserLog = Path.Combine(Path.GetTempPath(), "zaltano-browser-" + Guid.NewGuid().ToString("N") + ".log");

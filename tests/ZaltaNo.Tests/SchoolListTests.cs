@@ -11,8 +11,6 @@ namespace ZaltaNo.Tests
     [Collection("Launcher")]
     public class SchoolListTests
     {
-        private const string NorthRidge = "North Ridge High$localhost:8101$NRH-7731$NRH";
-        private const string Lakeside = "Lakeside College$localhost:8102$LSC-2045$LSC";
         private readonly Launcher launcher;
 
         public SchoolListTests(Launcher launcher)
@@ -122,7 +120,7 @@ namespace ZaltaNo.Tests
         [Fact]
         public void SelectFillsTheBoxesTokenAndPingOrItsFailure()
         {
-            launcher.Save("", "", NorthRidge, "Hillview Primary$localhost:8103$HVP-3310$HVP");
+            launcher.Save("", "", NorthRidge, Hillview);
             Main form = launcher.Start();
             try
             {

@@ -11,10 +11,6 @@ namespace ZaltaNo.Tests
     [Collection("Launcher")]
     public class ServicesTests
     {
-        private const string NorthRidge = "North Ridge High$localhost:8101$NRH-7731$NRH";
-        private const string Lakeside = "Lakeside College$localhost:8102$LSC-2045$LSC";
-        private const string Hillview = "Hillview Primary$localhost:8103$HVP-3310$HVP";
-        private const string Riverside = "Riverside Academy$localhost:8443$RVA-5120$RVA";
         private readonly Launcher launcher;
 
         public ServicesTests(Launcher launcher)
