@@ -41,11 +41,12 @@ namespace ZaltaNo.Tests
             launcher.WaitFor(() => Get<object>(form, "Users") != before);
         }
 
-        /// <summary>Scan, then the reader's three captures delivered to the form as Windows would deliver them.</summary>
+        /// <summary>Scan, then, once the reader has captured, three captures delivered to the form as Windows would deliver them.</summary>
         private void Enrol(Main form)
         {
             launcher.Ui(() => Get<ListBox>(form, "listBiometricsUsers").SelectedIndex = 0);
             launcher.Ui(() => Call(form, "btnFingerScannerScan_Click", form, EventArgs.Empty));
+            launcher.WaitFor(() => Get<byte[]>(form, "CapTmp").Any(b => b != 0));
             for (int i = 0; i < 3; i++)
             {
                 launcher.Ui(() => Call(form, "DefWndProc", Message.Create(form.Handle, MessageCapturedOk, IntPtr.Zero, IntPtr.Zero)));
