@@ -1,17 +1,14 @@
-using System.Collections.Generic;
-
 namespace ZaltaNo.Modules
 {
-    public class TaldeniaSchools : List<ZaltaNo.Models.School>
+    public class TaldeniaSchools
     {
     }
 
-    public class TaldeniaApps : List<TaldeniaClickOnceApp>
+    public class TaldeniaApps
     {
     }
 
     public class TaldeniaClickOnceApp
     {
-        public string Name { get; set; }
     }
 }
