@@ -959,14 +959,14 @@ namespace ZaltaNo
         {
             if (customToolStripMenuItem.Tag != null)
             { 
-                Process.Start("https://www.portal.example/Portal/Home/LoginCustom1?school=" + customToolStripMenuItem.Tag.ToString());
+                SystemBrowser.OpenBrowser("https://www.portal.example/Portal/Home/LoginCustom1?school=" + customToolStripMenuItem.Tag.ToString());
             }
         }
         private void BrandedToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (brandedToolStripMenuItem.Tag != null)
             {
-                Process.Start("https://www.portal.example/Portal/Home/LoginBranded?school=" + brandedToolStripMenuItem.Tag.ToString());
+                SystemBrowser.OpenBrowser("https://www.portal.example/Portal/Home/LoginBranded?school=" + brandedToolStripMenuItem.Tag.ToString());
             }
         }
         private void BtnEdit_Click(object sender, EventArgs e)

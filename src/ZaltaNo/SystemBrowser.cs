@@ -67,7 +67,7 @@ namespace ZaltaNo
             }
         }
 
-        private static void OpenBrowser(string url)
+        internal static void OpenBrowser(string url)
         {
             try
             {

@@ -23,8 +23,6 @@ namespace ZaltaNo.Tests
 
         private string[] Saved() => launcher.Ui(() => Settings.Default.Schools.Cast<string>().ToArray());
 
-        private Connection OpenConnection(ToolStripItem menu) => null;
-
         [Fact]
         public void StartListsSavedSchoolsAndSelectsTheCurrentOne()
         {

@@ -54,6 +54,24 @@ namespace ZaltaNo.Tests
         }
 
         [Fact]
+        public void PortalLinksOpenTheSelectedSchoolsPortalInTheBrowser()
+        {
+            launcher.Save("localhost:8102", "LSC-2045", NorthRidge, Lakeside);
+            Main form = launcher.Start();
+            try
+            {
+                launcher.Ui(() => Call(form, "CustomToolStripMenuItem_Click", form, EventArgs.Empty));
+                launcher.Ui(() => Call(form, "BrandedToolStripMenuItem_Click", form, EventArgs.Empty));
+                string[] portals = { "https://www.portal.example/Portal/Home/LoginCustom1?school=LSC", "https://www.portal.example/Portal/Home/LoginBranded?school=LSC" };
+                launcher.WaitFor(() => File.Exists(launcher.BrowserLog) && portals.All(File.ReadAllLines(launcher.BrowserLog).Contains));
+            }
+            finally
+            {
+                launcher.Close(form);
+            }
+        }
+
+        [Fact]
         public void ErrorListShowsTheErrorsTheLauncherCollected()
         {
             launcher.Save("", "");
