@@ -38,6 +38,7 @@ print("""<?xml version="1.0" encoding="utf-8"?>
 </configuration>""" % ("".join("<string>%s</string>" % escape(s) for s in schools), escape(current[1]), escape(current[2])))
 PY
 fi
+export BROWSER="$root/stubs/browser.py" HOME="$run/home"
 mono "$root/stubs/Stubs/bin/Debug/net48/Stubs.exe" "$root/stubs/data" &
 stubs=$!
 trap 'kill $stubs 2>/dev/null || true' EXIT
@@ -46,7 +47,6 @@ if [ -z "${DISPLAY:-}" ]; then
   trap 'kill $stubs 2>/dev/null || true; kill %2 2>/dev/null || true' EXIT
   export DISPLAY=:77
 fi
-export BROWSER="$root/stubs/browser.py" HOME="$run/home"
 sleep 2
 cd "$run" && mono "$run/ZaltaNo.exe" "$@" || true
 # "Run as Administrator" starts the launcher again: keep the stand-ins while one runs.
