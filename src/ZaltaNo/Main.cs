@@ -1202,10 +1202,18 @@ namespace ZaltaNo
                 request.RequestUri = new Uri(_oidcOptions.Authority + "/api/ManagedServices/ListManagedServices/" + BiometricsSystemID);
                 request.Method = HttpMethod.Get;
                 HttpClient client = new HttpClient();
-                HttpResponseMessage response = await client.SendAsync(request);
+                HttpResponseMessage response = null;
+                try
+                {
+                    response = await client.SendAsync(request);
+                }
+                catch (Exception ex)
+                {
+                    LogError(ex);
+                }
 
                 bool success = false;
-                if (response.IsSuccessStatusCode)
+                if (response != null && response.IsSuccessStatusCode)
                 {
                     try
                     {

@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using IdentityModel.OidcClient;
 using Xunit;
 using ZaltaNo.Capabilities.Biometrics;
 using static ZaltaNo.Tests.Launcher;
@@ -70,6 +72,27 @@ namespace ZaltaNo.Tests
 
                 Search(form, "Nobody");
                 Assert.Equal(0, launcher.Ui(() => Get<ListBox>(form, "listBiometricsUsers").Items.Count));
+            }
+            finally
+            {
+                launcher.Close(form);
+            }
+        }
+
+        [Fact]
+        public void EnteringTheTabWithTheIdentityServiceUnreachableLogsItAndHidesTheLoader()
+        {
+            Main form = OpenBiometrics("Zulu");
+            try
+            {
+                launcher.Ui(() => Get<TabControl>(form, "tabMain").SelectedTab = Get<TabPage>(form, "tabBiometrics"));
+                launcher.Ui(() => Get<TextBox>(form, "txtBiometricsSystemID").Text = "org-lsc");
+                launcher.Ui(() => Get<OidcClientOptions>(form, "_oidcOptions").Authority = "http://localhost:1");
+                DataTable errors = Get<DataSet>(form, "Errors").Tables[0];
+                int before = launcher.Ui(() => errors.Rows.Count);
+                launcher.Ui(() => Call(form, "tabPage1_Enter", form, EventArgs.Empty));
+                launcher.WaitFor(() => errors.Rows.Count == before + 1);
+                Assert.False(launcher.Ui(() => Get<PictureBox>(form, "picLoader").Visible || Get<Panel>(form, "pnlBioControls").Enabled));
             }
             finally
             {
