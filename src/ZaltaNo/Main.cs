@@ -738,18 +738,18 @@ namespace ZaltaNo
         {
             synchronizationContext.Post(new SendOrPostCallback((userState) =>
             {
-                var tuple = UserState as ZaltaNo.Models.SchoolUpdateModel;
-                switch (tuple.Type)
+                var update = UserState as ZaltaNo.Models.SchoolUpdateModel;
+                switch (update.Type)
                 {
                     case "Add Control":
-                        tuple.SchoolInfoControl.ContextMenuStrip = ctxSchool;
-                        flowServices.Controls.Add(tuple.SchoolInfoControl);
+                        update.SchoolInfoControl.ContextMenuStrip = ctxSchool;
+                        flowServices.Controls.Add(update.SchoolInfoControl);
                         break;
                     case "Add Image":
-                        (flowServices.Controls[tuple.SchoolInfoControl.Name].Controls["schoolButton"] as Button).Image = tuple.Badge;
+                        (flowServices.Controls[update.SchoolInfoControl.Name].Controls["schoolButton"] as Button).Image = update.Badge;
                         break;
                     case "Update Name":
-                        flowServices.Controls[tuple.SchoolInfoControl.Name].Controls["nameLabel"].Text = tuple.Name;
+                        flowServices.Controls[update.SchoolInfoControl.Name].Controls["nameLabel"].Text = update.Name;
                         break;
                 }
             }), UserState);
@@ -775,9 +775,9 @@ namespace ZaltaNo
                 var contextMenu = item.Owner as ContextMenuStrip;
                 if (contextMenu != null)
                 {
-                    var seller = (contextMenu.SourceControl ?? lstUrls).Tag as ZaltaNo.Models.School;
-                    flowServices.Controls.RemoveByKey(seller.WebUrl + "/" + seller.WebRef);
-                    await LoadSchoolInfo(seller);
+                    var school = (contextMenu.SourceControl ?? lstUrls).Tag as ZaltaNo.Models.School;
+                    flowServices.Controls.RemoveByKey(school.WebUrl + "/" + school.WebRef);
+                    await LoadSchoolInfo(school);
                 }
             }
         }
@@ -887,8 +887,8 @@ namespace ZaltaNo
             if (contextMenu == null)
                 return;
             
-            var seller = (contextMenu.SourceControl ?? lstUrls).Tag as ZaltaNo.Models.School;
-            await AddSecurityEntry(seller);
+            var school = (contextMenu.SourceControl ?? lstUrls).Tag as ZaltaNo.Models.School;
+            await AddSecurityEntry(school);
         }
         private void gridSecurity_Sorted(object sender, EventArgs e)
         {
@@ -1054,10 +1054,10 @@ namespace ZaltaNo
                         }
                         else
                         {
-                            var response2 = response.StatusCode.ToString();
-                            var response3 = await response.Content.ReadAsStringAsync();
+                            var status = response.StatusCode.ToString();
+                            var content = await response.Content.ReadAsStringAsync();
 
-                            LogError(new Exception(response2 + " : " + response3));
+                            LogError(new Exception(status + " : " + content));
 
                             return (false, "", "Retrieving token failed.");
                         }
