@@ -453,7 +453,7 @@ namespace ZaltaNo
             this.tabBiometrics.TabIndex = 4;
             this.tabBiometrics.Text = "Biometrics";
             this.tabBiometrics.UseVisualStyleBackColor = true;
-            this.tabBiometrics.Enter += new System.EventHandler(this.tabPage1_Enter);
+            this.tabBiometrics.Enter += new System.EventHandler(this.tabBiometrics_Enter);
             // 
             // pnlBioControls
             // 

@@ -1183,7 +1183,7 @@ namespace ZaltaNo
         {
             BiometricsSearch(txtBioSystemSearch.Text);
         }
-        private async void tabPage1_Enter(object sender, EventArgs e)
+        private async void tabBiometrics_Enter(object sender, EventArgs e)
         {
             InitFingerprintReader();
             await InitBiometricsService();

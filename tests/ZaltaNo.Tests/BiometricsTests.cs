@@ -29,7 +29,7 @@ namespace ZaltaNo.Tests
             launcher.WaitFor(() => Get<LinkLabel>(form, "lnkSignIn").Text == "Carla Mentz");
             launcher.Ui(() => Get<ListBox>(form, "lstUrls").SelectedIndex = 0);
             launcher.WaitFor(() => Get<TextBox>(form, "txtBiometricsSystemID").Text == "org-nrh");
-            launcher.Ui(() => Call(form, "tabPage1_Enter", form, EventArgs.Empty));
+            launcher.Ui(() => Call(form, "tabBiometrics_Enter", form, EventArgs.Empty));
             launcher.WaitFor(() => Get<Panel>(form, "pnlBioControls").Enabled && Get<IntPtr>(form, "mDBHandle") != IntPtr.Zero);
             Search(form, filter);
             return form;
@@ -90,7 +90,7 @@ namespace ZaltaNo.Tests
                 launcher.Ui(() => Get<OidcClientOptions>(form, "_oidcOptions").Authority = "http://localhost:1");
                 DataTable errors = Get<DataSet>(form, "Errors").Tables[0];
                 int before = launcher.Ui(() => errors.Rows.Count);
-                launcher.Ui(() => Call(form, "tabPage1_Enter", form, EventArgs.Empty));
+                launcher.Ui(() => Call(form, "tabBiometrics_Enter", form, EventArgs.Empty));
                 launcher.WaitFor(() => errors.Rows.Count == before + 1);
                 Assert.False(launcher.Ui(() => Get<PictureBox>(form, "picLoader").Visible || Get<Panel>(form, "pnlBioControls").Enabled));
             }
